@@ -1,0 +1,3 @@
+public class GameManager {
+    public enum GameModes {normal,fun,kids,baby}
+}
